@@ -53,15 +53,15 @@ namespace RalleLor {
                         String s = proc.GetXMLSOForecast(ListEDIEntity);
                         proc.StartProcessImportInvoice(s);
                         // The file moves only after the import returns, into an Imported subfolder
-                        // that must already exist. The 12-hour timestamp goes after the extension.
-                        f.MoveTo(d.FullName + "\\Imported\\" + f.Name + DateTime.Now.ToString("yyyy-MM-dd hh-mm-ss"));
+                        // that must already exist. The 24-hour timestamp goes after the extension.
+                        f.MoveTo(d.FullName + "\\Imported\\" + f.Name + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss"));
                     }
                     if (EDI == "862") { //Sales Order
                         List<EDIEntityShip> ListEDIEntity = new List<EDIEntityShip>();
                         ListEDIEntity = proc.GetListEDIEntitySOShip(f);
                         String s = proc.GetXMLSOShippingSchedules(ListEDIEntity);
                         proc.StartProcessImportInvoice(s);
-                        f.MoveTo(d.FullName + "\\Imported\\" + f.Name + DateTime.Now.ToString("yyyy-MM-dd hh-mm-ss"));
+                        f.MoveTo(d.FullName + "\\Imported\\" + f.Name + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss"));
                     }
                 }
             } catch (Exception e) {
