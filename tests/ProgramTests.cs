@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using CalveLin;
 using Xunit;
@@ -66,14 +67,31 @@ namespace EDI.Tests
             File.WriteAllText(Path.Combine(csv, "empty.csv"), "");
             WriteCsv<EDIEntity>("other.csv", new { Transaction_Set_Identifier_Code = "850" });
             Run();
-            File.WriteAllText(Path.Combine(csv, "short.csv"), "Transaction_Set_Identifier_Code,Transaction_Set_Control_Number\n830,0001\n");
+            // Of two new files, the one that the program meets first is too short; the other is still imported.
+            File.WriteAllText(Path.Combine(csv, "x.csv"), "");
+            File.WriteAllText(Path.Combine(csv, "y.csv"), "");
+            string[] two = Directory.GetFiles(csv).Select(Path.GetFileName).Where(f => f == "x.csv" || f == "y.csv").ToArray();
+            File.WriteAllText(Path.Combine(csv, two[0]), "Transaction_Set_Identifier_Code,Transaction_Set_Control_Number\n830,0001\n");
+            WriteCsv<EDIEntity>(two[1], new { Transaction_Set_Identifier_Code = "830", Forecast_Quantity = "1" });
 
             string log = Run();
 
             Assert.Contains("Index was outside the bounds of the array.", log);
-            Assert.Equal(new[] { "empty.csv", "other.csv", "short.csv" }, Directory.GetFiles(csv).Select(Path.GetFileName).OrderBy(f => f));
-            Assert.Empty(Directory.GetFiles(Path.Combine(csv, "Imported")));
-            Assert.Empty(Directory.GetFiles(xml));
+            Assert.Equal(new[] { "empty.csv", "other.csv", two[0] }, Directory.GetFiles(csv).Select(Path.GetFileName).OrderBy(f => f));
+            AssertImported(two[1]);
+        }
+
+        [Fact]
+        public void WaitsWhileFileIsReadOnly()
+        {
+            WriteCsv<EDIEntity>("830.csv", new { Transaction_Set_Identifier_Code = "830", Forecast_Quantity = "1" });
+            string file = Path.Combine(csv, "830.csv");
+            File.SetAttributes(file, FileAttributes.ReadOnly);
+            Task.Delay(2000).ContinueWith(t => File.SetAttributes(file, FileAttributes.Normal));
+
+            Run();
+
+            AssertImported("830.csv");
         }
 
         [Fact]
@@ -132,7 +150,11 @@ namespace EDI.Tests
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(app, "RalleLor.exe") + "\"") { UseShellExecute = false, WorkingDirectory = app };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
             info.EnvironmentVariables["PATH"] = (toolFolder ?? Bin) + Path.PathSeparator + info.EnvironmentVariables["PATH"];
-            Process.Start(info).WaitForExit();
+            Process process = Process.Start(info);
+            if (!process.WaitForExit(30000))
+            {
+                process.Kill();
+            }
             return File.ReadAllText(log).Substring((int)start);
         }
 
