@@ -26,12 +26,12 @@ namespace CalveLin
             get { return _DBName; }
             set { _DBName = value; }
         }
-        private string _ShareFoldeCSV = null;
+        private string _ShareFolderCSV = null;
 
         public string ShareFolderCSV
         {
-            get { return _ShareFoldeCSV; }
-            set { _ShareFoldeCSV = value; }
+            get { return _ShareFolderCSV; }
+            set { _ShareFolderCSV = value; }
         }
         private string _ShareFolderXML = null;
 
@@ -53,14 +53,13 @@ namespace CalveLin
             // beside the library's DLL rather than the calling executable.
             XElement _config = XElement.Load(Path.GetDirectoryName(Assembly.GetExecutingAssembly ().Location) + @"\DBConfig.xml");
             // Only the first Config element is used. Any later ones are ignored.
-            Config newConfig = _config.Elements("Config").Select(q => new Config
+            return _config.Elements("Config").Select(q => new Config
             {
                 ServerName = q.Element("ServerName").Value,
                 DBName = q.Element("DBName").Value,
                 ShareFolderCSV = q.Element("ShareFolderCSV").Value,
                 ShareFolderXML = q.Element("ShareFolderXML").Value
-            }).First(); 
-            return newConfig;
+            }).First();
         }
 
 
