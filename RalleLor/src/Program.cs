@@ -25,8 +25,7 @@ namespace RalleLor {
             // The outer catch logs a missing or incomplete DBConfig.xml. Each file has its own, so a
             // failing file has its message logged and stays in place, and the run goes on with the next.
             try {
-                Config config = new Config();
-                config = config.LoadConfig();
+                Config config = new Config().LoadConfig();
                 Writelog(config.ServerName);
                 DirectoryInfo d = new DirectoryInfo(config.ShareFolderCSV);
                 foreach (FileInfo f in d.GetFiles()) {
@@ -40,8 +39,7 @@ namespace RalleLor {
                         // it "", so that file is neither imported nor moved.
                         while (sr.Peek() > 0) {
                             if (i > 0) {
-                                string _s = sr.ReadLine();
-                                string[] s = _s.Split(',');
+                                string[] s = sr.ReadLine().Split(',');
                                 EDI = s[0];
                             }
                             i += 1;
@@ -49,8 +47,7 @@ namespace RalleLor {
                         sr.Close();
                         XMLProcess proc = new XMLProcess(config);
                         if (EDI == "830") { //Sales Order
-                            List<EDIEntity> ListEDIEntity = new List<EDIEntity>();
-                            ListEDIEntity = proc.GetListEDIEntitySOForecast(f);
+                            List<EDIEntity> ListEDIEntity = proc.GetListEDIEntitySOForecast(f);
                             String s = proc.GetXMLSOForecast(ListEDIEntity);
                             proc.StartProcessImportInvoice(s);
                             // The file moves only after the import returns, into an Imported subfolder
@@ -58,8 +55,7 @@ namespace RalleLor {
                             f.MoveTo(d.FullName + "\\Imported\\" + f.Name + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss"));
                         }
                         if (EDI == "862") { //Sales Order
-                            List<EDIEntityShip> ListEDIEntity = new List<EDIEntityShip>();
-                            ListEDIEntity = proc.GetListEDIEntitySOShip(f);
+                            List<EDIEntityShip> ListEDIEntity = proc.GetListEDIEntitySOShip(f);
                             String s = proc.GetXMLSOShippingSchedules(ListEDIEntity);
                             proc.StartProcessImportInvoice(s);
                             f.MoveTo(d.FullName + "\\Imported\\" + f.Name + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss"));
